@@ -149,8 +149,9 @@ namespace WindowsApplication1
 
                 // String r is used to eat the
                 // string g, in this way we
-                // get the sync word.
-                string r = Regex.Replace(masktxtSWV.Text, @"[-]", string.Empty);
+                // get the sync word. Under Mono the text
+                // holds spaces for empty places: they go too.
+                string r = Regex.Replace(masktxtSWV.Text, @"[-\s]", string.Empty);
                 // Get the size of r string.
                 int h = r.Length;
 
@@ -183,7 +184,7 @@ namespace WindowsApplication1
                 // The string r is used to eat the
                 // string g, in this way we get the
                 // sync word complete.
-                string r2 = Regex.Replace(masktxtSWV.Text, @"[-]", string.Empty);
+                string r2 = Regex.Replace(masktxtSWV.Text, @"[-\s]", string.Empty);
 
                 // Step by twos complementing the sync word get
                 // the sync word correct in the correct order
@@ -332,8 +333,8 @@ namespace WindowsApplication1
             // 209 is the aptirudeByte, 0 are the three next 
             // values that doesn't care, nudValue is value of SW lenght.
             sendNUD_Value(209, 0, 0, 0, nudValue);
-            // String r is the sync word without separators.
-            r = Regex.Replace(masktxtSWV.Text, @"[-]", string.Empty);
+            // String r is the sync word without separators and spaces.
+            r = Regex.Replace(masktxtSWV.Text, @"[-\s]", string.Empty);
             // Split the masktextbox and send de parameters to the hardware
             for (int n = 0; n < r.Length; n += 2)
             {
@@ -491,6 +492,9 @@ namespace WindowsApplication1
                 int crc = crc16(nArray, buff);
                 // Update the value of the label with the crc value
                 lblCRC.Text = System.Convert.ToString(crc, 16).ToUpper();
+                // The packet that btnStart sends: the PDU, then
+                // the crc value with its high byte first.
+                txPacket = nArray.Concat(new byte[] { (byte)(crc >> 8), (byte)crc }).ToArray();
             }
             catch (Exception e)
             {
@@ -499,6 +503,65 @@ namespace WindowsApplication1
                 MessageBox.Show("Be sure the message is less than 40 bytes",
                     "MKW01 Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Stop);
+            }
+        }
+
+        // The packet built by pduCRC.
+        byte[] txPacket;
+
+        // Text entered by the user, not a received message, gets the
+        // same conversion as a received message and its crc.
+        private void txtAscii_TextChanged(object sender, EventArgs e)
+        {
+            if (!portSerial.configRx)
+            {
+                portSerial.msgRx = txtAscii.Text;
+                portSerial.payLength = txtAscii.Text.Length + 3;
+                msgDisplay();
+                pduCRC((byte)nudNode.Value);
+            }
+        }
+
+        // In Transmitter mode the packet is sent as many
+        // times as txtRepeat tells.
+        private void btnStart_Click(object sender, EventArgs e)
+        {
+            int repeat;
+            if (!radioButton14.Checked || !int.TryParse(txtRepeat.Text, out repeat))
+                return;
+            pduCRC((byte)nudNode.Value);
+            for (int i = 1; i <= repeat; i++)
+            {
+                // Command 1 carries the byte count of the PDU.
+                sendNUD_Value(1, 0, 0, 0, (byte)(txPacket.Length - 2));
+                portSerial.comPort.Write(txPacket, 0, txPacket.Length);
+                txttxPackets.Text = i.ToString();
+                logPacket();
+            }
+        }
+
+        // Shows the packet log window.
+        private void btnLog_Click(object sender, EventArgs e)
+        {
+            packetLog.Show();
+        }
+
+        // Writes the packet shown on the form to the log file
+        // once the log is started, as one line: its number,
+        // hex and text. After the samples wanted the log ends.
+        private void logPacket()
+        {
+            if (!packetLog.logStart)
+                return;
+            logCount++;
+            File.AppendAllText(packetLog.pathLog, logCount + "\t" + txthexa.Text.Trim() + "\t" + txtAscii.Text + Environment.NewLine);
+            packetLog.updateprogressBar(logCount);
+            if (logCount >= packetLog.samples)
+            {
+                // This runs on the UI thread, as these resets need.
+                logCount = 0;
+                packetLog.disablePacketForm();
+                packetLog.Stop();
             }
         }
 
@@ -765,9 +828,6 @@ namespace WindowsApplication1
                 // If the path is not null and logStart is true.
                 if ((pathLog != null) && (logStart))
                 {
-                    // The maximum value of progress bar
-                    // is the value of samples selected.
-                    progressBar1.Maximum = samples;
                     // ValueBar int data type of progress bar
                     // is initialized in 0.
                     int valueBar = (0);
@@ -775,7 +835,7 @@ namespace WindowsApplication1
                     if (samples != 0)
                         // ValueBar value get the calculation of
                         // packet * 100/samples, this value is
-                        // used by Progress bar
+                        // used by Progress bar, whose maximum is 100
                         valueBar = (packet * 100) / samples;
                     // If packet is lower than samples
                     if (packet <= samples)
@@ -805,9 +865,7 @@ namespace WindowsApplication1
             }
             catch (Exception E1)
             {
-               // Errors are dropped here. One example is the ArgumentOutOfRangeException a
-               // ProgressBar throws for a Value above Maximum, after which that update simply does
-               // not appear.
+               // Errors are dropped here, after which that update simply does not appear.
                ;;
             }
         }

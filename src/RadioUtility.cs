@@ -9,6 +9,54 @@ namespace WindowsApplication1
 {
     public partial class RadioUtility : Form
     {
+        // Serial link to the MKW01 device.
+        NavajoSerialPort portSerial;
+        // sendata is false while a setting is sent, so that the
+        // receive loop leaves the port alone.
+        bool sendata = false;
+        // PAEnable is true with PA1+PA2, which offsets the power byte.
+        bool PAEnable = false;
+        // Crystal frequency, divided by the bit rate for its register.
+        int hzBitRate = 30000000;
+        // Number of packets received since the Receiver mode was chosen.
+        int counterAFC = 0;
+        // The packet log window, and the number of packets logged.
+        PacketLog packetLog;
+        int logCount = 0;
+        // Timer that runs the receive loop.
+        System.Timers.Timer timerRSSI;
+        // Name of the port being probed.
+        string tempComPort;
+        // Rx filter bandwidths in Hz, from the widest to the narrowest.
+        int[] rxFilter = new int[24];
+        // DC canceller cut-off frequencies in Hz, in ascending order.
+        int[] DDCFreq = new int[8];
+        // Indices in rxFilter and DDCFreq of the FSK values on the form.
+        int irxIndex = 8;
+        int irxIndexAFC = 7;
+        int iDDCindex = 0;
+        int iDDCindexAFC = 2;
+        // Raised while a DC canceller cut-off is sent.
+        bool iDDC_flag = false;
+        bool iDDCAfc_flag = false;
+        // Working values of the snapping functions.
+        int step, counter;
+        int subLowValue, subHighValue;
+        int userEnterValue, minValueint, maxValueint, incrementint, rangeValueInt;
+        decimal subLowValueDec, subHighValueDec;
+        decimal userEnterValueDec, minValueDec, maxValueDec, incrementDec, rangeValueDec;
+        double subLowValueDbl, subHighValueDbl;
+        double userEnterValueDbl, minValueDbl, maxValueDbl, incrementDbl, rangeValueDbl;
+
+        public RadioUtility()
+        {
+            portSerial = new NavajoSerialPort();
+            packetLog = new PacketLog();
+            InitializeComponent();
+            portSerial.probeFrame = commandFrame(0, 0, 0, 0, 0);
+            populateRxFilterBandwidth();
+            fillInterPacket();
+        }
 
         /// <summary>
         /// Moves the receive-filter index one step toward the entered value and snaps the control
@@ -161,9 +209,9 @@ namespace WindowsApplication1
 
         /// <summary>
         /// Snaps like setDblValues, but it also sends the grid position to the device under the
-        /// given code. A value strictly between grid points j and j+increment sends the 1-based
-        /// index of j. For example, min 1 and step 1 with a value of 2.4 send 2. A value exactly on
-        /// a grid point sends nothing.
+        /// given code. A value from grid point j up to j+increment sends the 1-based index of j.
+        /// For example, min 1 and step 1 with a value of 2.4 or 2 send 2. A value that rounds up
+        /// to the next point sends its index too.
         /// </summary>
         private double setDblValuesThreshold(double minValueDbl, double maxValueDbl, double incrementDbl, double userEnterValueDbl, byte code)
         {
@@ -173,7 +221,7 @@ namespace WindowsApplication1
                 counter++;
                 double fractionalPart = j - (int)j;
 
-                if (userEnterValueDbl > j)
+                if (userEnterValueDbl >= j)
                 {
                     if (userEnterValueDbl < j + incrementDbl)
                     {
@@ -181,8 +229,8 @@ namespace WindowsApplication1
                         subHighValueDbl = j + incrementDbl - userEnterValueDbl;
                         byte counterbyte = Convert.ToByte(counter);
                         // The send happens before the rounding decision, so the byte names the
-                        // lower grid point even when the displayed value rounds up. Convert.ToByte
-                        // throws once counter passes 255.
+                        // lower grid point. When the value rounds up, the next pass takes it in
+                        // and sends the upper one. Convert.ToByte throws once counter passes 255.
                         sendNUD_Value(code, 0, 0, 0, counterbyte);
 
                         // A strict comparison makes a tie round down here, whereas the decimal and
@@ -936,7 +984,7 @@ namespace WindowsApplication1
             sendata = true;
             // This discards whatever the device has already sent back so that it is not read as
             // the reply to a later command.
-            portSerial.comPort.ReadExisting();
+            portSerial.comPort.DiscardInBuffer();
         }
 
         private void validateRangeRFFrequency()
@@ -1445,6 +1493,182 @@ namespace WindowsApplication1
             sendata = true;
         }
 
+        // Builds a command frame: code, b3, b2, b1, b0 and
+        // the CRC16 of those five bytes, low byte first.
+        private byte[] commandFrame(byte code, byte b3, byte b2, byte b1, byte b0)
+        {
+            byte[] frame = { code, b3, b2, b1, b0 };
+            UInt16 crc = CRC16(frame);
+            Array.Resize(ref frame, 7);
+            frame[5] = (byte)crc;
+            frame[6] = (byte)(crc >> 8);
+            return frame;
+        }
 
+        // Sends a command with four data bytes to the
+        // MKW01 device when it is connected.
+        private void sendNUD_Value(byte code, byte b3, byte b2, byte b1, byte b0)
+        {
+            if (portSerial.comPort.IsOpen)
+            {
+                portSerial.comPort.Write(commandFrame(code, b3, b2, b1, b0), 0, 7);
+            }
+        }
+
+        // The value of a radio button is the low byte of the command.
+        private void sendRadioButton_Value(byte code, byte value)
+        {
+            sendNUD_Value(code, 0, 0, 0, value);
+        }
+
+        // The value of a combo box is the low byte of the command.
+        private void sendCB_Value(byte code, byte value)
+        {
+            sendNUD_Value(code, 0, 0, 0, value);
+        }
+
+        /// <summary>
+        /// Fills rxFilter for the checked modulation. Index i has the mantissa 16, 20 or 24 of i % 3
+        /// and the exponent i / 3, so index 0 is the widest filter.
+        /// </summary>
+        private void populateRxFilterBandwidth()
+        {
+            int[] mant = { 16, 20, 24 };
+            // OOK halves the bandwidth of the same register value.
+            int expOffset = radioButtonFSK.Checked ? 2 : 3;
+            for (int i = 0; i < 24; i++)
+            {
+                rxFilter[i] = Convert.ToInt32(30000000 / (mant[i % 3] * Math.Pow(2, i / 3 + expOffset)));
+            }
+        }
+
+        /// <summary>
+        /// Fills DDCFreq with the DC canceller cut-offs of the filter rxFilter[index]. Entry k is the
+        /// cut-off of DccFreq 7 - k, the value that freqDDCFunction sends.
+        /// </summary>
+        private void populateDDCFrequency(int index)
+        {
+            for (int k = 0; k < 8; k++)
+            {
+                DDCFreq[k] = Convert.ToInt32(4 * rxFilter[index] / (2 * Math.PI * Math.Pow(2, 9 - k)));
+            }
+        }
+
+        /// <summary>
+        /// The twin of setRxFilterAFC for the Rx filter in numericUpDown7.
+        /// </summary>
+        private void setRxFilter()
+        {
+            if ((int)numericUpDown7.Value > rxFilter[irxIndex] && irxIndex > 0)
+            {
+                irxIndex--;
+                numericUpDown7.Value = rxFilter[irxIndex];
+            }
+            else
+            {
+                if ((int)numericUpDown7.Value < rxFilter[irxIndex] && irxIndex < 23)
+                {
+                    irxIndex++;
+                    numericUpDown7.Value = rxFilter[irxIndex];
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sets the power range of the chosen amplifier, then sends the power again. The Minimum
+        /// stays at -18, which outputPowerFunction counts from.
+        /// </summary>
+        private void changePowerAmplifier(bool paBoost)
+        {
+            if (paBoost) numericUpDown4.Maximum = 17; else numericUpDown4.Maximum = 13;
+            outputPowerFunction();
+        }
+
+        // Sends the data shaping of the checked radio button.
+        private void checkandSendFilter()
+        {
+            byte shaping = 0;
+            if (radioButton6.Checked) shaping = 1;
+            if (radioButton7.Checked) shaping = 2;
+            if (radioButton8.Checked) shaping = 3;
+            sendRadioButton_Value(64, shaping);
+        }
+
+        // Fills the list of inter-packet Rx delays, 2^k bits
+        // at the bit rate in numericUpDown2.
+        private void fillInterPacket()
+        {
+            comboBox2.Items.Clear();
+            for (int k = 0; k < 12; k++)
+            {
+                comboBox2.Items.Add(String.Format("{0:0.###} ms", Math.Pow(2, k) * 1000 / (double)numericUpDown2.Value));
+            }
+        }
+
+        // Receive loop run by timerRSSI: each whole packet read from the
+        // port is counted and shown.
+        private void loopRSSI(object sender, ElapsedEventArgs e)
+        {
+            // The timer can fire again before this call ends.
+            lock (portSerial)
+            {
+                while (sendata && portSerial.readPacket())
+                {
+                    counterAFC++;
+                    msgDisplay();
+                    txttxPackets.Invoke(new MethodInvoker(delegate
+                    {
+                        txttxPackets.Text = counterAFC.ToString();
+                        logPacket();
+                    }));
+                }
+            }
+        }
+
+        // Connects to the first port where a MKW01 device
+        // answers, or disconnects from it.
+        private void connectbtn_Click(object sender, EventArgs e)
+        {
+            if (portSerial.comPort.IsOpen)
+            {
+                portSerial.comPort.Close();
+                disableform();
+                connectbtn.ToolTipText = "Connect";
+            }
+            else
+            {
+                locatePorts();
+            }
+        }
+
+        private void numericUpDown3_ValueChanged(object sender, EventArgs e)
+        {
+            rfFrequencySetValue();
+        }
+
+        private void numericUpDown1_ValueChanged(object sender, EventArgs e)
+        {
+            calculateFSKFrequencyDeviation(0);
+        }
+
+        private void numericUpDown4_ValueChanged(object sender, EventArgs e)
+        {
+            outputPowerFunction();
+        }
+
+        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            setThresholdType(comboBox1.Text);
+        }
+
+        private void nudSwordSize_ValueChanged(object sender, EventArgs e)
+        {
+            completeMask();
+        }
+
+        private void masktxtSWV_Leave(object sender, EventArgs e)
+        {
+            completeMask();
+        }
     }
 }
