@@ -13,7 +13,7 @@ if [ -z "${DISPLAY:-}" ]; then
     exec xvfb-run -a "$0" --twm "$@"
 fi
 trap 'kill $(jobs -p) 2>/dev/null' EXIT
-if [ "$1" = --twm ]; then
+if [ "${1:-}" = --twm ]; then
     shift
     twm >/dev/null 2>&1 &
 fi
@@ -28,5 +28,9 @@ if [ -L /dev/ttyUSB0 ]; then rm -f /dev/ttyUSB0; fi
 socat pty,raw,echo=0,link=/dev/ttyUSB0 pty,raw,echo=0,link="$MKW01_BOARD/board" &
 until [ -e /dev/ttyUSB0 ] && [ -e "$MKW01_BOARD/board" ]; do sleep 0.1; done
 mono "$here/Board/bin/Debug/net48/Board.exe" "$MKW01_BOARD/board" <&3 > >(tee "$MKW01_BOARD/board.log") &
-until grep -q "board ready" "$MKW01_BOARD/board.log" 2>/dev/null; do sleep 0.1; done
+board=$!
+until grep -q "board ready" "$MKW01_BOARD/board.log" 2>/dev/null; do
+    kill -0 $board || { echo "the board stand-in did not start: run dotnet build first" >&2; exit 1; }
+    sleep 0.1
+done
 LD_PRELOAD="$MKW01_BOARD/modemshim.so" "$@"

@@ -239,6 +239,7 @@ public class JobTests
         using (var radio = new Radio())
         {
             radio.Click("radioButton15");
+            Assert.Contains("mode receiver", radio.Sent());
             Radio.Type("7 HI");
             Assert.True(Radio.Until(() => radio.Text("txttxPackets") == "1"));
             Assert.Equal("HI", radio.Text("txtAscii"));
@@ -258,6 +259,7 @@ public class JobTests
         {
             string path = Path.GetTempFileName();
             radio.Click("radioButton15");
+            radio.Sent();
             radio.Click("btnLog");
             PacketLog log = radio.Get<PacketLog>("packetLog");
             Assert.True(log.Visible);

@@ -28,9 +28,12 @@ public sealed class Radio : IDisposable
         closer.Start();
         Form.Show();
         Pump(50);
-        if (connect)
-            Get<ToolStripButton>("connectbtn").PerformClick();
         mark = Log().Length;
+        if (connect)
+        {
+            Get<ToolStripButton>("connectbtn").PerformClick();
+            Sent();
+        }
     }
 
     public T Get<T>(string name) => (T)Field(Form, name);
