@@ -983,7 +983,7 @@ namespace WindowsApplication1
             errorProvider1.SetError(label1, string.Empty);
             sendata = true;
             // This discards whatever the device has already sent back so that it is not read as
-            // the reply to a later command.
+            // the reply to a later command. ReadExisting would wait for data under Mono.
             portSerial.comPort.DiscardInBuffer();
         }
 
