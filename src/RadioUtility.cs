@@ -1606,13 +1606,14 @@ namespace WindowsApplication1
         }
 
         // Receive loop run by timerRSSI: each whole packet read from the
-        // port is counted and shown.
+        // port is counted and shown. It reads only while a board is
+        // connected, so that it does not take the reply to a probe.
         private void loopRSSI(object sender, ElapsedEventArgs e)
         {
             // The timer can fire again before this call ends.
             lock (portSerial)
             {
-                while (sendata && portSerial.readPacket())
+                while (sendata && portSerial.foundPort && portSerial.readPacket())
                 {
                     counterAFC++;
                     msgDisplay();

@@ -27,9 +27,15 @@ public class JobTests
         {
             Assert.Equal("Connection succesfull to /dev/ttyUSB0", radio.Text("label48"));
             Assert.True(radio.Get<TabControl>("tabControlNavajo").Enabled);
+            // The receive loop that Receiver starts must leave the next probe's reply alone.
+            radio.Click("radioButton15");
+            Assert.Contains("mode receiver", radio.Sent());
+            radio.Click("radioButton13");
             radio.Click("connectbtn");
             Assert.False(radio.Get<TabControl>("tabControlNavajo").Enabled);
             Assert.False(radio.Get<NavajoSerialPort>("portSerial").comPort.IsOpen);
+            radio.Click("connectbtn");
+            Assert.Equal("Connection succesfull to /dev/ttyUSB0", radio.Text("label48"));
         }
     }
 
