@@ -931,11 +931,6 @@ namespace WindowsApplication1
             0,
             0,
             0});
-            this.numericUpDown10.Minimum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            65536});
             this.numericUpDown10.Name = "numericUpDown10";
             this.numericUpDown10.Size = new System.Drawing.Size(100, 20);
             this.numericUpDown10.TabIndex = 56;

@@ -163,6 +163,8 @@ public class JobTests
             Assert.Equal("code 149: 00 00 00 64", radio.Last(149));
             radio.Set("numericUpDown10", 1.5m);
             Assert.Equal("code 146: 00 00 00 10", radio.Last(146));
+            radio.Set("numericUpDown10", 3);
+            Assert.Equal("code 146: 00 00 00 20", radio.Last(146));
         }
     }
 
