@@ -446,7 +446,7 @@ namespace WindowsApplication1
             }
             catch
             {
-
+                sendata = true;
             }
         }
 
@@ -765,7 +765,7 @@ namespace WindowsApplication1
                 else
                 {
                     // An out-of-range index is only flagged. Nothing is sent to the device.
-                    if (realFixValue < 0.500 || realFixValue > 11)
+                    if (realFixValue < 0.500 || realFixValue > 10)
                     {
                         numericUpDown1.BackColor = Color.OrangeRed;
                         errorProvider1.SetError(label3, "The modulation index is out of range \nThe valid range is [0.5 - 10]");
@@ -900,7 +900,7 @@ namespace WindowsApplication1
                 }
                 sendata = true;
             }
-            catch (Exception) { }
+            catch (Exception) { sendata = true; }
         }
 
         private void timeoutTH()
@@ -1023,7 +1023,7 @@ namespace WindowsApplication1
                         if (rfFrequency > 650000000 && rfFrequency < 862000000)
                         {
 
-                            if (rfFrequency == 86999939)
+                            if (rfFrequency == 861999939)
                             {
                                 numericUpDown3.Value = Convert.ToDecimal(rfFrequency - 357999939);
                             }
@@ -1397,6 +1397,8 @@ namespace WindowsApplication1
             // counting from zero.
             ReceiverEvent.WaitOne(100);
             sendRadioButton_Value(208, 4);
+            // Standby ends the receive loop that Receiver started.
+            if (timerRSSI != null) timerRSSI.Dispose();
             sendata = true;
             btnLog.Enabled = false;
         }
@@ -1423,8 +1425,9 @@ namespace WindowsApplication1
             nudNode.Enabled = false;
             btnLog.Enabled = true;
             sendRadioButton_Value(208, 16);
-            // A new 50 ms timer is created on every click. Its Elapsed event runs on a thread-pool
-            // thread, not the UI thread.
+            // A new 50 ms timer is created on every click, in place of the last one. Its Elapsed
+            // event runs on a thread-pool thread, not the UI thread.
+            if (timerRSSI != null) timerRSSI.Dispose();
             timerRSSI = new System.Timers.Timer(50);
             timerRSSI.Elapsed += new ElapsedEventHandler(loopRSSI);
             timerRSSI.Enabled = true;

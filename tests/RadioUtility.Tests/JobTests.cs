@@ -248,6 +248,7 @@ public class JobTests
         {
             radio.Click("radioButton15");
             Assert.Contains("mode receiver", radio.Sent());
+            System.Timers.Timer loop = radio.Get<System.Timers.Timer>("timerRSSI");
             Radio.Type("7 HI");
             Assert.True(Radio.Until(() => radio.Text("txttxPackets") == "1"));
             Assert.Equal("HI", radio.Text("txtAscii"));
@@ -256,7 +257,11 @@ public class JobTests
             Assert.Equal("THERE", radio.Text("txtAscii"));
             Assert.Equal("54  48  45  52  45", radio.Text("txthexa").Trim());
             Assert.Equal(5, radio.Get<NumericUpDown>("nudpaylength").Value);
+            // Receiver again replaces the receive loop, and Standby ends it.
+            radio.Click("radioButton15");
+            Assert.False(loop.Enabled);
             radio.Click("radioButton13");
+            Assert.False(radio.Get<System.Timers.Timer>("timerRSSI").Enabled);
         }
     }
 

@@ -60,6 +60,10 @@ public class RuleTests
             radio.Set("numericUpDown3", 700000000);
             Assert.Equal(868000000, radio.Get<NumericUpDown>("numericUpDown3").Value);
             Assert.Equal("code 17: 00 E7 77 87", radio.Last(17));
+            // One step of 61 Hz below 862 MHz wraps down to 504 MHz.
+            radio.Set("numericUpDown3", 861999939);
+            Assert.Equal(504000000, radio.Get<NumericUpDown>("numericUpDown3").Value);
+            Assert.Equal("code 17: 00 86 66 6F", radio.Last(17));
         }
     }
 
