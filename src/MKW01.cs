@@ -380,9 +380,9 @@ namespace WindowsApplication1
         // but no with letters.
         private void nudNode_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // A single digit is the only key that passes; every other key, Backspace included, is
-            // marked handled and never reaches the control.
-            if (!Regex.IsMatch(e.KeyChar.ToString(), "^[0-9]"))
+            // A single digit or Backspace is the only key that passes; every other key is marked
+            // handled and never reaches the control.
+            if (!Regex.IsMatch(e.KeyChar.ToString(), "^[0-9\b]"))
                 e.Handled = true;
         }
 
@@ -397,8 +397,8 @@ namespace WindowsApplication1
         // Only allows to write numbers in nudPreambleSize
         private void nudPreambleSize_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Same digit-only rule as nudNode_KeyPress, so Backspace is blocked here too.
-            if (!Regex.IsMatch(e.KeyChar.ToString(), "^[0-9]"))
+            // Same rule as nudNode_KeyPress: digits and Backspace only.
+            if (!Regex.IsMatch(e.KeyChar.ToString(), "^[0-9\b]"))
                 e.Handled = true;
         }
 
@@ -696,7 +696,7 @@ namespace WindowsApplication1
                 // Convert the text of max samples into samplesBytes 
                 int samplesBytes = Convert.ToInt32(txtmaxSamples.Text);
                 // if is higher than the maximum then show
-                if (samplesBytes>65536)
+                if (samplesBytes>65535)
                 {
                     // Show a warning that can't past this chain lenth
                     // Short description that performs this message box.
@@ -894,9 +894,9 @@ namespace WindowsApplication1
         private void txtmaxSamples_KeyPress(object sender, KeyPressEventArgs e)
         {
             // if the key pressed in the KeyChar field is a number
-            // then writes in the txtbox, but if is a character then
-            // ignores the key pressed.
-            if (!Regex.IsMatch(e.KeyChar.ToString(), "^[0-9]+$"))
+            // or Backspace then writes in the txtbox, but if is a
+            // character then ignores the key pressed.
+            if (!Regex.IsMatch(e.KeyChar.ToString(), "^[0-9\b]+$"))
                 e.Handled = true;
         }
     }
