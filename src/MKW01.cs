@@ -40,11 +40,9 @@ namespace WindowsApplication1
                 foreach (char c in portSerial.msgRx)
                 {
                     
-                    // Assigning a char to an int yields its UTF-16 code, e.g. 'A' gives 65.
-                    int tmp = c;
                     // X2 sets only a minimum width: codes below 0x10 get a leading zero ("0A"),
                     // and codes above 0xFF print more digits ('€' gives "20AC").
-                    hex += String.Format("{0:X2}", (uint)System.Convert.ToUInt32(tmp.ToString()));
+                    hex += String.Format("{0:X2}", (int)c);
                     // pduCRC strips all whitespace from this text, so the separator width does not
                     // change the frame it builds.
                     hex += "  ";
@@ -73,7 +71,7 @@ namespace WindowsApplication1
                 {
                     // Updates the value of payload length
                     // with the value with nudpaylength.
-                    txtpayLength.Text = "0x" +  String.Format("{0:X2}", (uint)System.Convert.ToUInt32(nudpaylength.Value.ToString()));
+                    txtpayLength.Text = "0x" +  String.Format("{0:X2}", (uint)nudpaylength.Value);
                 }));
 
                 //Invoke method updateLbl in Label lbllength.
@@ -81,7 +79,7 @@ namespace WindowsApplication1
                 {
                     // Updates the value of payload length
                     // with the value with nudpaylength.
-                    lbllength.Text = "0x" + String.Format("{0:X2}", (uint)System.Convert.ToUInt32(nudpaylength.Value.ToString()));
+                    lbllength.Text = "0x" + String.Format("{0:X2}", (uint)nudpaylength.Value);
                 }));
 
                 // Reset to false the value of configRx,
@@ -91,7 +89,7 @@ namespace WindowsApplication1
                 // text by user.
                 portSerial.configRx = false;
             }
-            catch (Exception e1)
+            catch (Exception)
             {
                 
             }
@@ -217,7 +215,7 @@ namespace WindowsApplication1
                 // complete to the MKW01 device.
                 syncWordComplete();
             }  
-            catch(Exception e)
+            catch (Exception)
             {
                 MessageBox.Show("Sync word just allows hexadecimal code", "MKW01 Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -313,9 +311,6 @@ namespace WindowsApplication1
                 }
             }
 
-            // The counter p is incremented by the value
-            // of sync word size in the nudSwordSize.
-            p += (int)nudSwordSize.Value ;
             // cad string is eaten by two characters,
             // the two characters where are g and f.
             cad = masktxtSWV.Text.Substring(0, masktxtSWV.Text.Length - 2);
@@ -350,9 +345,6 @@ namespace WindowsApplication1
                         label77.Text = masktxtSWV.Text.ToUpper();
                     }
                 }
-                // y is declared inside the loop, so it is 0 on every pass and the index below is
-                // always n / 2.
-                int y = 0;
                 // We get the int16 variable and convert
                 // to byte datatype.
                 byte i2 = Convert.ToByte(o);
@@ -362,11 +354,10 @@ namespace WindowsApplication1
                 {
                     // Pair offset n becomes byte index j: n = 0, 2, 4 gives j = 0, 1, 2. j starts
                     // at 0 for the first pair.
-                    j = Convert.ToByte((n - y) / 2);
+                    j = Convert.ToByte(n / 2);
                 }
                 // i2 is the value of Sync Word in position j.
                 sendNUD_Value(220, 0, 0, j, i2);
-                y++;
             }
             // Reached only when every byte was sent without an exception, so the warning colour
             // and error mark are cleared here.
@@ -467,7 +458,7 @@ namespace WindowsApplication1
                 nArray[1] = Node;
                 // In the first position of the byte is the PDU
                 // function with the length of the payload.
-                nArray[0] = (byte)((int)(nudpaylength.Value) - 1);
+                nArray[0] = (byte)((int)nudpaylength.Value - 1);
 
                 // String r is eaten by two, while counter i
                 // is lower than m.
@@ -486,17 +477,15 @@ namespace WindowsApplication1
                     // so the loop is good done.
                     k++;
                 }
-                // Get the byte array in a new variable called buff
-                int buff = nArray.Length;
                 // crc is the integer crc value founded from the CRC16
-                int crc = crc16(nArray, buff);
+                int crc = crc16(nArray, nArray.Length);
                 // Update the value of the label with the crc value
                 lblCRC.Text = System.Convert.ToString(crc, 16).ToUpper();
                 // The packet that btnStart sends: the PDU, then
                 // the crc value with its high byte first.
                 txPacket = nArray.Concat(new byte[] { (byte)(crc >> 8), (byte)crc }).ToArray();
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 // Every exception in the block, including bad hex or an odd digit count, shows
                 // this same text.
@@ -648,7 +637,7 @@ namespace WindowsApplication1
                 // Hide the form
                 Form.ActiveForm.Hide();
             }
-            catch (Exception e1)
+            catch (Exception)
             {
             }
         }
@@ -670,14 +659,10 @@ namespace WindowsApplication1
             path_Log.Filter = "MKW01 Logs (*.log)|*.log";
             path_Log.FileName = "MKW01_" + dat + ".log";
 
-            // We create a new instance of NavajoSerialPort class
-            NavajoSerialPort serialWrite;
-            
             // DialogResult is OK
             if (path_Log.ShowDialog() == DialogResult.OK)
             {
                 // filePath stream is the result of the opened file
-                serialWrite = new NavajoSerialPort();
                 filePath = path_Log.OpenFile();
                 // Set the path of file.
                 pathLog = System.IO.Path.GetFullPath(path_Log.FileName);
@@ -724,7 +709,7 @@ namespace WindowsApplication1
                     }
                 }
             }
-            catch (Exception e1)
+            catch (Exception)
             {
                 // A non-number, an empty box or an int overflow lands here and shows the same
                 // packet-count warning.
@@ -784,11 +769,10 @@ namespace WindowsApplication1
                 });
                 // Invoke method updatePROGRESS_BAR in progressBar1
             }
-            catch(Exception e2)
+            catch (Exception)
             {
                 // Invoke throws when a control has no handle yet, and then the remaining resets in
                 // the block are skipped.
-                ;;
             }
         }
 
@@ -830,7 +814,7 @@ namespace WindowsApplication1
                 {
                     // ValueBar int data type of progress bar
                     // is initialized in 0.
-                    int valueBar = (0);
+                    int valueBar = 0;
                     // Execute if samples is different from 0
                     if (samples != 0)
                         // ValueBar value get the calculation of
@@ -863,10 +847,9 @@ namespace WindowsApplication1
                     }
                 }
             }
-            catch (Exception E1)
+            catch (Exception)
             {
                // Errors are dropped here, after which that update simply does not appear.
-               ;;
             }
         }
         
@@ -876,7 +859,7 @@ namespace WindowsApplication1
         {
             // Restart the values of variables each time that
             // the RX receives packet.
-            progressBar1.Value = (0);
+            progressBar1.Value = 0;
         }    
 
         // Method that reset the values of btnStart and

@@ -25,8 +25,6 @@ namespace WindowsApplication1
         int logCount = 0;
         // Timer that runs the receive loop.
         System.Timers.Timer timerRSSI;
-        // Name of the port being probed.
-        string tempComPort;
         // Rx filter bandwidths in Hz, from the widest to the narrowest.
         int[] rxFilter = new int[24];
         // DC canceller cut-off frequencies in Hz, in ascending order.
@@ -36,11 +34,7 @@ namespace WindowsApplication1
         int irxIndexAFC = 7;
         int iDDCindex = 0;
         int iDDCindexAFC = 2;
-        // Raised while a DC canceller cut-off is sent.
-        bool iDDC_flag = false;
-        bool iDDCAfc_flag = false;
         // Working values of the snapping functions.
-        int step, counter;
         int subLowValue, subHighValue;
         int userEnterValue, minValueint, maxValueint, incrementint, rangeValueInt;
         decimal subLowValueDec, subHighValueDec;
@@ -87,15 +81,15 @@ namespace WindowsApplication1
         {
             // The limits are reset first because the entries of DDCFreq change each time
             // populateDDCFrequency runs for a new filter index.
-            numericUpDown6.Minimum = (decimal)DDCFreq[0];
-            numericUpDown6.Maximum = (decimal)DDCFreq[7];
+            numericUpDown6.Minimum = DDCFreq[0];
+            numericUpDown6.Maximum = DDCFreq[7];
 
             // Unlike the filter table, a larger value moves the index up, so DDCFreq runs in
             // ascending order.
             if ((int)numericUpDown6.Value > DDCFreq[iDDCindex] && iDDCindex >= 0)
             {
                 iDDCindex++;
-                numericUpDown6.Value = (decimal)DDCFreq[iDDCindex];
+                numericUpDown6.Value = DDCFreq[iDDCindex];
 
             }
             else
@@ -103,7 +97,7 @@ namespace WindowsApplication1
                 if ((int)numericUpDown6.Value < DDCFreq[iDDCindex] && iDDCindex < 8)
                 {
                     iDDCindex--;
-                    numericUpDown6.Value = (decimal)DDCFreq[iDDCindex];
+                    numericUpDown6.Value = DDCFreq[iDDCindex];
                 }
             }
 
@@ -112,13 +106,13 @@ namespace WindowsApplication1
 
         private void setDDCFreqAFC()
         {
-            numericUpDown8.Minimum = (decimal)DDCFreq[0];
-            numericUpDown8.Maximum = (decimal)DDCFreq[7];
+            numericUpDown8.Minimum = DDCFreq[0];
+            numericUpDown8.Maximum = DDCFreq[7];
 
             if ((int)numericUpDown8.Value > DDCFreq[iDDCindexAFC] && iDDCindexAFC >= 0)
             {
                 iDDCindexAFC++;
-                numericUpDown8.Value = (decimal)DDCFreq[iDDCindexAFC];
+                numericUpDown8.Value = DDCFreq[iDDCindexAFC];
 
             }
             else
@@ -126,7 +120,7 @@ namespace WindowsApplication1
                 if ((int)numericUpDown8.Value < DDCFreq[iDDCindexAFC] && iDDCindexAFC < 8)
                 {
                     iDDCindexAFC--;
-                    numericUpDown8.Value = (decimal)DDCFreq[iDDCindexAFC];
+                    numericUpDown8.Value = DDCFreq[iDDCindexAFC];
                 }
             }
 
@@ -148,9 +142,7 @@ namespace WindowsApplication1
                 {
                     if (userEnterValue < i + increment)
                     {
-                        // The step and sub* fields are class state. They are overwritten on each
-                        // match.
-                        step = counter;
+                        // The sub* fields are class state. They are overwritten on each match.
                         subLowValue = userEnterValue - i;
                         subHighValue = i + increment - userEnterValue;
                         if (subHighValue <= subLowValue)
@@ -436,11 +428,11 @@ namespace WindowsApplication1
                 // The DDC table depends on the filter index just chosen, so it must be repopulated
                 // before the limits and value below are read from it.
                 populateDDCFrequency(irxIndex);
-                numericUpDown6.Minimum = (decimal)DDCFreq[0];
-                numericUpDown6.Maximum = (decimal)DDCFreq[7];
+                numericUpDown6.Minimum = DDCFreq[0];
+                numericUpDown6.Maximum = DDCFreq[7];
                 // Setting Minimum and Maximum before Value keeps Value from falling outside the
                 // new range and throwing.
-                numericUpDown6.Value = (decimal)DDCFreq[iDDCindex];
+                numericUpDown6.Value = DDCFreq[iDDCindex];
                 setRXValuestoSend(114, irxIndex);
                 sendata = true;
             }
@@ -457,9 +449,9 @@ namespace WindowsApplication1
             ReceiverEvent.WaitOne(100);
             setRxFilterAFC();
             populateDDCFrequency(irxIndexAFC);
-            numericUpDown8.Minimum = (decimal)DDCFreq[0];
-            numericUpDown8.Maximum = (decimal)DDCFreq[7];
-            numericUpDown8.Value = (decimal)DDCFreq[iDDCindexAFC];
+            numericUpDown8.Minimum = DDCFreq[0];
+            numericUpDown8.Maximum = DDCFreq[7];
+            numericUpDown8.Value = DDCFreq[iDDCindexAFC];
             setRXValuestoSend(130, irxIndexAFC);
             sendata = true;
         }
@@ -469,8 +461,6 @@ namespace WindowsApplication1
 
             sendata = false;
             ReceiverEvent.WaitOne(100);
-            // This flag is raised only around this update and cleared after the send.
-            iDDC_flag = true;
             populateDDCFrequency(irxIndex);
             setDDCFreq();
             // The index is mirrored and placed in the top three bits. For example, index 5 gives
@@ -478,7 +468,6 @@ namespace WindowsApplication1
             byte valByte = Convert.ToByte(Math.Abs(iDDCindex - 7) << 5);
             sendNUD_Value(113, 0, 0, 0, valByte);
             sendata = true;
-            iDDC_flag = false;
         }
 
         private void freqDDCAFCFunction()
@@ -486,13 +475,11 @@ namespace WindowsApplication1
 
             sendata = false;
             ReceiverEvent.WaitOne(100);
-            iDDCAfc_flag = true;
             populateDDCFrequency(irxIndexAFC);
             setDDCFreqAFC();
             byte valByte = Convert.ToByte(Math.Abs(iDDCindexAFC - 7) << 5);
             sendNUD_Value(129, 0, 0, 0, valByte);
             sendata = true;
-            iDDCAfc_flag = false;
         }
 
         /// <summary>
@@ -503,16 +490,15 @@ namespace WindowsApplication1
         private void outputPowerFunction()
         {
 
-            int i;
             int minPower = (int)numericUpDown4.Minimum;
             int maxPower = (int)numericUpDown4.Maximum;
-            int increment = 0, j = minPower;
+            int increment = 0;
 
             // Only whole-number values can match, because the loop steps by 1.
-            for (i = j; i <= maxPower; i++)
+            for (int i = minPower; i <= maxPower; i++)
             {
 
-                if ((decimal)i == numericUpDown4.Value)
+                if (i == numericUpDown4.Value)
                 {
                     if (PAEnable) increment += 28;
                     byte incrementByte = Convert.ToByte(increment);
@@ -654,8 +640,7 @@ namespace WindowsApplication1
                     // The flag is cleared before each probe so that an earlier result cannot carry
                     // over to this port.
                     portSerial.foundPort = false;
-                    tempComPort = s;
-                    portSerial.locatePort(tempComPort);
+                    portSerial.locatePort(s);
 
                     if (portSerial.foundPort == true)
                     {
@@ -955,23 +940,6 @@ namespace WindowsApplication1
             // first.
             validateRangeRFFrequency();
             decimal RFFrequency = numericUpDown3.Value;
-            decimal minRange = 290000000;
-            decimal maxRange = 434000000;
-
-            if (RFFrequency >= 434000000 && RFFrequency < 862000000)
-            {
-                minRange = 434000000;
-                maxRange = 862000000;
-            }
-            else
-            {
-                if (RFFrequency >= 862000000 && RFFrequency <= 1020000000)
-                {
-                    minRange = 862000000;
-                    maxRange = 1020000000;
-                }
-            }
-
 
             // The frequency uses the same 57.2204 scaling and high-byte-first order as the
             // deviation.
@@ -1147,12 +1115,12 @@ namespace WindowsApplication1
             irxIndexAFC = 10;
             //Updating values on the UI for OOK.  
 
-            numericUpDown7.Value = (decimal)4883;
+            numericUpDown7.Value = 4883;
             // Each assignment below raises its control's handler, which re-snaps the value and
             // sends it.
-            numericUpDown9.Value = (decimal)23438;
-            numericUpDown6.Value = (decimal)194;
-            numericUpDown8.Value = (decimal)233;
+            numericUpDown9.Value = 23438;
+            numericUpDown6.Value = 194;
+            numericUpDown8.Value = 233;
 
             // The argument 1 validates without sending. bitRatesetup(1) does the same, unlike the
             // FSK path, which sends the bit rate with 0.
@@ -1188,10 +1156,10 @@ namespace WindowsApplication1
             irxIndexAFC = 7;
             //Updating values on the UI for FSK.  
 
-            numericUpDown7.Value = (decimal)78125;
-            numericUpDown9.Value = (decimal)93750;
-            numericUpDown6.Value = (decimal)97;
-            numericUpDown8.Value = (decimal)466;
+            numericUpDown7.Value = 78125;
+            numericUpDown9.Value = 93750;
+            numericUpDown6.Value = 97;
+            numericUpDown8.Value = 466;
 
 
             calculateFSKFrequencyDeviation(1);
