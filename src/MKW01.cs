@@ -606,9 +606,9 @@ namespace WindowsApplication1
         // stopFunction is used to stop the packet transmission
         // between packet program and radio utility.
         public bool stopFunction = false;
-        // filePath is used to save the path of log
-        // that is selected in System Stream.
-        Stream filePath;
+        // logStream is the stream of the log file
+        // that is selected in the save dialog.
+        Stream logStream;
         // pathLog is used to get the selected path of log
         // this value is the value gets by the RadioUtility class
         // for writing in the file, and uploading the progress bar.
@@ -662,13 +662,13 @@ namespace WindowsApplication1
             // DialogResult is OK
             if (path_Log.ShowDialog() == DialogResult.OK)
             {
-                // filePath stream is the result of the opened file
-                filePath = path_Log.OpenFile();
+                // logStream is the opened file
+                logStream = path_Log.OpenFile();
                 // Set the path of file.
                 pathLog = System.IO.Path.GetFullPath(path_Log.FileName);
                 // OpenFile creates or truncates the chosen file. The stream is closed at once, so
                 // only pathLog carries the choice forward.
-                filePath.Close();
+                logStream.Close();
             }
         }
 
@@ -678,10 +678,10 @@ namespace WindowsApplication1
             // Try - catch exception error
             try
             {
-                // Convert the text of max samples into samplesBytes 
-                int samplesBytes = Convert.ToInt32(txtmaxSamples.Text);
+                // Convert the text of max samples into maxSamples 
+                int maxSamples = Convert.ToInt32(txtmaxSamples.Text);
                 // if is higher than the maximum then show
-                if (samplesBytes>65535)
+                if (maxSamples>65535)
                 {
                     // Show a warning that can't past this chain lenth
                     // Short description that performs this message box.

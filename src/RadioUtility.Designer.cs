@@ -991,7 +991,7 @@ namespace WindowsApplication1
             0,
             0});
             this.nudtimeoutRx.ValueChanged += new System.EventHandler(this.nudtimeoutRx_ValueChanged_1);
-            this.nudtimeoutRx.Leave += new System.EventHandler(this.numericUpDown12_Leave);
+            this.nudtimeoutRx.Leave += new System.EventHandler(this.nudtimeoutRx_Leave);
             // 
             // label16
             // 
@@ -1029,7 +1029,7 @@ namespace WindowsApplication1
             0,
             0});
             this.nudtimeoutth.ValueChanged += new System.EventHandler(this.nudtimeoutth_ValueChanged_1);
-            this.nudtimeoutth.Leave += new System.EventHandler(this.numericUpDown13_Leave);
+            this.nudtimeoutth.Leave += new System.EventHandler(this.nudtimeoutth_Leave);
             // 
             // tabPage5
             // 

@@ -17,14 +17,14 @@ namespace WindowsApplication1
         // PAEnable is true with PA1+PA2, which offsets the power byte.
         bool PAEnable = false;
         // Crystal frequency, divided by the bit rate for its register.
-        int hzBitRate = 30000000;
+        int crystalFrequency = 30000000;
         // Number of packets received since the Receiver mode was chosen.
-        int counterAFC = 0;
+        int rxPacketCount = 0;
         // The packet log window, and the number of packets logged.
         PacketLog packetLog;
         int logCount = 0;
         // Timer that runs the receive loop.
-        System.Timers.Timer timerRSSI;
+        System.Timers.Timer timerReceive;
         // Rx filter bandwidths in Hz, from the widest to the narrowest.
         int[] rxFilter = new int[24];
         // DC canceller cut-off frequencies in Hz, in ascending order.
@@ -418,7 +418,7 @@ namespace WindowsApplication1
             sendata = true;
         }
 
-        private void rxFilterFucntion()
+        private void rxFilterFunction()
         {
             try
             {
@@ -821,9 +821,9 @@ namespace WindowsApplication1
                 }
                 else
                 {
-                    // The register value is hzBitRate divided by the bit rate, rounded, and sent
-                    // with the high byte first.
-                    int dataInt = Convert.ToInt32(hzBitRate / (double)numericUpDown2.Value);
+                    // The register value is crystalFrequency divided by the bit rate, rounded, and
+                    // sent with the high byte first.
+                    int dataInt = Convert.ToInt32(crystalFrequency / (double)numericUpDown2.Value);
                     byte[] dataByte = BitConverter.GetBytes(dataInt);
                     if (data == 0) sendNUD_Value(18, dataByte[3], dataByte[2], dataByte[1], dataByte[0]);
                     numericUpDown2.BackColor = Color.White;
@@ -845,7 +845,7 @@ namespace WindowsApplication1
                 }
                 else
                 {
-                    int dataInt = Convert.ToInt32(hzBitRate / (double)numericUpDown2.Value);
+                    int dataInt = Convert.ToInt32(crystalFrequency / (double)numericUpDown2.Value);
                     byte[] dataByte = BitConverter.GetBytes(dataInt);
                     if (data == 0) sendNUD_Value(18, dataByte[3], dataByte[2], dataByte[1], dataByte[0]);
                     numericUpDown2.BackColor = Color.White;
@@ -1207,13 +1207,13 @@ namespace WindowsApplication1
 
         private void numericUpDown7_ValueChanged_1(object sender, EventArgs e)
         {
-            rxFilterFucntion();
+            rxFilterFunction();
         }
 
         private void numericUpDown7_Leave_1(object sender, EventArgs e)
         {
 
-            rxFilterFucntion();
+            rxFilterFunction();
         }
 
         private void numericUpDown9_Leave_1(object sender, EventArgs e)
@@ -1329,7 +1329,7 @@ namespace WindowsApplication1
             timeoutRxSetUp();
         }
 
-        private void numericUpDown12_Leave(object sender, EventArgs e)
+        private void nudtimeoutRx_Leave(object sender, EventArgs e)
         {
             timeoutRxSetUp();
         }
@@ -1339,7 +1339,7 @@ namespace WindowsApplication1
             timeoutTH();
         }
 
-        private void numericUpDown13_Leave(object sender, EventArgs e)
+        private void nudtimeoutth_Leave(object sender, EventArgs e)
         {
             timeoutTH();
         }
@@ -1359,14 +1359,14 @@ namespace WindowsApplication1
         private void radioButton13_Click(object sender, EventArgs e)
         {
             sendata = false;
-            counterAFC = 0;
+            rxPacketCount = 0;
             enableControls(1);
-            // Standby clears the AFC counter before the mode command so that receive starts
+            // Standby clears the packet counter before the mode command so that receive starts
             // counting from zero.
             ReceiverEvent.WaitOne(100);
             sendRadioButton_Value(208, 4);
             // Standby ends the receive loop that Receiver started.
-            if (timerRSSI != null) timerRSSI.Dispose();
+            if (timerReceive != null) timerReceive.Dispose();
             sendata = true;
             btnLog.Enabled = false;
         }
@@ -1388,17 +1388,17 @@ namespace WindowsApplication1
         private void radioButton15_Click(object sender, EventArgs e)
         {
             sendata = false;
-            counterAFC = 0;
+            rxPacketCount = 0;
             enableControls(3);
             nudNode.Enabled = false;
             btnLog.Enabled = true;
             sendRadioButton_Value(208, 16);
             // A new 50 ms timer is created on every click, in place of the last one. Its Elapsed
             // event runs on a thread-pool thread, not the UI thread.
-            if (timerRSSI != null) timerRSSI.Dispose();
-            timerRSSI = new System.Timers.Timer(50);
-            timerRSSI.Elapsed += new ElapsedEventHandler(loopRSSI);
-            timerRSSI.Enabled = true;
+            if (timerReceive != null) timerReceive.Dispose();
+            timerReceive = new System.Timers.Timer(50);
+            timerReceive.Elapsed += new ElapsedEventHandler(loopReceive);
+            timerReceive.Enabled = true;
 
             if (radioButton21.Checked)
             {
@@ -1509,7 +1509,7 @@ namespace WindowsApplication1
             int expOffset = radioButtonFSK.Checked ? 2 : 3;
             for (int i = 0; i < 24; i++)
             {
-                rxFilter[i] = Convert.ToInt32(30000000 / (mant[i % 3] * Math.Pow(2, i / 3 + expOffset)));
+                rxFilter[i] = Convert.ToInt32(crystalFrequency / (mant[i % 3] * Math.Pow(2, i / 3 + expOffset)));
             }
         }
 
@@ -1576,21 +1576,21 @@ namespace WindowsApplication1
             }
         }
 
-        // Receive loop run by timerRSSI: each whole packet read from the
+        // Receive loop run by timerReceive: each whole packet read from the
         // port is counted and shown. It reads only while a board is
         // connected, so that it does not take the reply to a probe.
-        private void loopRSSI(object sender, ElapsedEventArgs e)
+        private void loopReceive(object sender, ElapsedEventArgs e)
         {
             // The timer can fire again before this call ends.
             lock (portSerial)
             {
                 while (sendata && portSerial.foundPort && portSerial.readPacket())
                 {
-                    counterAFC++;
+                    rxPacketCount++;
                     msgDisplay();
                     txttxPackets.Invoke(new MethodInvoker(delegate
                     {
-                        txttxPackets.Text = counterAFC.ToString();
+                        txttxPackets.Text = rxPacketCount.ToString();
                         logPacket();
                     }));
                 }

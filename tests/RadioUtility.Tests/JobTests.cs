@@ -248,7 +248,7 @@ public class JobTests
         {
             radio.Click("radioButton15");
             Assert.Contains("mode receiver", radio.Sent());
-            System.Timers.Timer loop = radio.Get<System.Timers.Timer>("timerRSSI");
+            System.Timers.Timer loop = radio.Get<System.Timers.Timer>("timerReceive");
             Radio.Type("7 HI");
             Assert.True(Radio.Until(() => radio.Text("txttxPackets") == "1"));
             Assert.Equal("HI", radio.Text("txtAscii"));
@@ -261,7 +261,7 @@ public class JobTests
             radio.Click("radioButton15");
             Assert.False(loop.Enabled);
             radio.Click("radioButton13");
-            Assert.False(radio.Get<System.Timers.Timer>("timerRSSI").Enabled);
+            Assert.False(radio.Get<System.Timers.Timer>("timerReceive").Enabled);
         }
     }
 
