@@ -131,32 +131,32 @@ namespace WindowsApplication1
             // both end up in the one hex warning below.
             try
             {
-                // Define string e will eat the
-                // first value of string f.
-                string e = "01";
-                // String g is used to separate
+                // String fillByte is the byte added
+                // to syncText for each extra byte.
+                string fillByte = "01";
+                // String separator is used to separate
                 // the value of sync word.
-                string g = "-";
-                // String f will have the
+                string separator = "-";
+                // String syncText will have the
                 // values to complete the 
                 // length of sync word.
-                string f = "01";
+                string syncText = "01";
                 // Size is counted in bytes, so once the dashes are removed the text must hold 2 *
                 // size hex digits.
-                int i = (int)nudSwordSize.Value;
+                int size = (int)nudSwordSize.Value;
 
-                // String r is used to eat the
-                // string g, in this way we
+                // String digits is used to eat the
+                // string separator, in this way we
                 // get the sync word. Under Mono the text
                 // holds spaces for empty places: they go too.
-                string r = Regex.Replace(masktxtSWV.Text, @"[-\s]", string.Empty);
-                // Get the size of r string.
-                int h = r.Length;
+                string digits = Regex.Replace(masktxtSWV.Text, @"[-\s]", string.Empty);
+                // Get the size of digits string.
+                int digitCount = digits.Length;
 
                 // If the size of sync word is different to
                 // value in nudSwordSize*2, the next instructions
                 // are performed.
-                if (h != (2 * i))
+                if (digitCount != (2 * size))
                 {
                     // To get the correct length of sync word
                     // and insert the necessary values to get
@@ -167,31 +167,31 @@ namespace WindowsApplication1
                         // gives "01-01-01".
                         for (int j = 2; j <= ((int)nudSwordSize.Value); j++)
                         {
-                            f = f + g + e;
+                            syncText = syncText + separator + fillByte;
                         }
                     }
                     else
                     {
                         // A single byte gets "aa", shown as "AA".
-                        f = "aa";
+                        syncText = "aa";
                     }
                     // In mask text box we see the
                     // sync word completed
-                    masktxtSWV.Text = f.ToUpper();
+                    masktxtSWV.Text = syncText.ToUpper();
                 }
-                // The string r is used to eat the
-                // string g, in this way we get the
+                // The string digits is used to eat the
+                // string separator, in this way we get the
                 // sync word complete.
-                string r2 = Regex.Replace(masktxtSWV.Text, @"[-\s]", string.Empty);
+                string syncDigits = Regex.Replace(masktxtSWV.Text, @"[-\s]", string.Empty);
 
                 // Step by twos complementing the sync word get
                 // the sync word correct in the correct order
                 // splitting string from sync word value.
-                for (int j = 0; j < r2.Length; j += 2)
+                for (int j = 0; j < syncDigits.Length; j += 2)
                 {
-                    // We use int variable n to convert
-                    // the string r founded to int datatype.
-                    int n = Convert.ToInt16(r2.Substring(j, 2), 16);
+                    // We use int variable value to convert
+                    // the string digits founded to int datatype.
+                    int value = Convert.ToInt16(syncDigits.Substring(j, 2), 16);
                     // When the counter "j" is 0, get the
                     // sync word founded with the previous
                     // for loop for complementing, giving
@@ -201,9 +201,9 @@ namespace WindowsApplication1
                     {
                         // A leading 00 byte is turned into 01 in the box, e.g. "000203" becomes
                         // "010203"; later bytes may still be 00.
-                        if (n==0)
+                        if (value==0)
                         {
-                            masktxtSWV.Text = "01" + r2.Substring(2, r2.Length - 2).ToUpper();
+                            masktxtSWV.Text = "01" + syncDigits.Substring(2, syncDigits.Length - 2).ToUpper();
                             label77.Text = masktxtSWV.Text.ToUpper();
                         }
                     }
@@ -226,46 +226,46 @@ namespace WindowsApplication1
         // to the MKW01 device.
         void syncWordComplete()
         {
-            // String g is used to separate
+            // String separator is used to separate
             // the value of sync word.
-            string g = "-";
+            string separator = "-";
 
-            // String w is the byte added to the mask
+            // String maskByte is the byte added to the mask
             // for each extra byte of the sync word.
-            string w = "aa";
-            // String e is used to build the mask
+            string maskByte = "aa";
+            // String mask is used to build the mask
             // of the sync word with its length.
-            string e = "aa";
-            // String f is used to complete the length
+            string mask = "aa";
+            // String fillByte is used to complete the length
             // of the sync word in the mask text box.
-            string f = "01";
+            string fillByte = "01";
             
             // Variables to count with.
             
-            // Variable P is used by the nud.value that is
+            // Variable textLength is used by the nud.value that is
             // basically is the same type of nudSwordSize*2,
             // in other words, the length of sync word.
-            int p = 0;
-            // m will be the mask length, 3 * size - 1 characters: size 3 gives "aa-aa-aa", which
-            // is 8 characters.
-            int m = 0;
+            int textLength = 0;
+            // maskLength will be the mask length, 3 * size - 1 characters: size 3 gives "aa-aa-aa",
+            // which is 8 characters.
+            int maskLength = 0;
             int i = 0;
-            // Variable k is used to set the sync word size,
+            // Variable extraBytes is used to set the sync word size,
             // this value is a multiply by 8.
-            int k = 0;
-            // Variable j is used to set de SWV byte.
-            byte j = 0;
-            // String cad is used to get the text from Sync word.
-            string cad = masktxtSWV.Text;
+            int extraBytes = 0;
+            // Variable byteIndex is used to set de SWV byte.
+            byte byteIndex = 0;
+            // String text is used to get the text from Sync word.
+            string text = masktxtSWV.Text;
 
             // Variable nudValue is used as an auxiliar
             // value to sent the sync word size values
             // to the device.
             byte nudValue = 0;
-            // String r is used to eat the
-            // string g, in this way we
+            // String digits is used to eat the
+            // string separator, in this way we
             // get the sync word.
-            string r;
+            string digits;
 
             // Sync word completed with the len of bytes
             // to populate.
@@ -276,44 +276,44 @@ namespace WindowsApplication1
                 // below.
                 for (int n = 2; n <= ((int)nudSwordSize.Value); n++)
                 {
-                    e = e + g + w;
+                    mask = mask + separator + maskByte;
                 }
             }
             else
             {
-                e = "aa";
+                mask = "aa";
             }
-            // The value of e is assign to the 
+            // The value of mask is assign to the 
             // sync word in the mask text box.
-            masktxtSWV.Mask = e;
+            masktxtSWV.Mask = mask;
 
-            // Value m is the length of the sync text,
-            // that is assigned with e lenght.
-            m = e.Length;
-            // In p is the lenght of sync word in cad.
-            p = masktxtSWV.Text.Length;
+            // Value maskLength is the length of the sync text,
+            // that is assigned with mask lenght.
+            maskLength = mask.Length;
+            // In textLength is the lenght of sync word in text.
+            textLength = masktxtSWV.Text.Length;
             // Value of i is the differenc between
-            // m and p
-            i = Math.Abs(m - p);
+            // maskLength and textLength
+            i = Math.Abs(maskLength - textLength);
 
-            // If m is bigger than p.
-            if (m > p)
+            // If maskLength is bigger than textLength.
+            if (maskLength > textLength)
             {
                 // We get the i value and complete
-                // the differnc with value in f.
+                // the differnc with value in fillByte.
                 for (int n = 1; n <= i; n++)
                 {
-                    // cad is assign to SWV masked text.
-                    masktxtSWV.Text = cad.ToUpper()+ g.ToUpper() + f.ToUpper();
-                    // cad does not change inside this loop, so every pass writes the same text:
+                    // text is assign to SWV masked text.
+                    masktxtSWV.Text = text.ToUpper()+ separator.ToUpper() + fillByte.ToUpper();
+                    // text does not change inside this loop, so every pass writes the same text:
                     // the old text plus one "-01".
                     label77.Text = masktxtSWV.Text.ToUpper();
                 }
             }
 
-            // cad string is eaten by two characters,
-            // the two characters where are g and f.
-            cad = masktxtSWV.Text.Substring(0, masktxtSWV.Text.Length - 2);
+            // text string is eaten by two characters,
+            // the two characters where are separator and fillByte.
+            text = masktxtSWV.Text.Substring(0, masktxtSWV.Text.Length - 2);
             // In label77.Text we get the sync word in order
             // to sent values.
             label77.Text = masktxtSWV.Text.ToUpper();
@@ -321,43 +321,43 @@ namespace WindowsApplication1
             // length of sync word but this variable
             // is one less than the total value to
             // send the correct length.
-            k = (((int)nudSwordSize.Value) - 1);
+            extraBytes = (((int)nudSwordSize.Value) - 1);
             // This variable is used due to SW lenght value doesn't get increment.
-            nudValue = Convert.ToByte(k << 3);
+            nudValue = Convert.ToByte(extraBytes << 3);
             // Method for sending the SW lenght to hardware
             // 209 is the aptirudeByte, 0 are the three next 
             // values that doesn't care, nudValue is value of SW lenght.
             sendNUD_Value(209, 0, 0, 0, nudValue);
-            // String r is the sync word without separators and spaces.
-            r = Regex.Replace(masktxtSWV.Text, @"[-\s]", string.Empty);
+            // String digits is the sync word without separators and spaces.
+            digits = Regex.Replace(masktxtSWV.Text, @"[-\s]", string.Empty);
             // Split the masktextbox and send de parameters to the hardware
-            for (int n = 0; n < r.Length; n += 2)
+            for (int n = 0; n < digits.Length; n += 2)
             {
                 // We get the value of Sync Word and convert
                 // in int16 variable, bring the counter.
-                int o = Convert.ToInt16(r.Substring(n, 2), 16);
+                int value = Convert.ToInt16(digits.Substring(n, 2), 16);
                 // The first byte follows the same rule as in completeMask: a 00 is shown as 01.
                 if(n == 0)
                 {
-                    if(o == 0)
+                    if(value == 0)
                     {
-                        masktxtSWV.Text = "01" + r.Substring(2, r.Length - 2).ToUpper();
+                        masktxtSWV.Text = "01" + digits.Substring(2, digits.Length - 2).ToUpper();
                         label77.Text = masktxtSWV.Text.ToUpper();
                     }
                 }
                 // We get the int16 variable and convert
                 // to byte datatype.
-                byte i2 = Convert.ToByte(o);
+                byte valueByte = Convert.ToByte(value);
                 // 220 value is the APTR of SW Value.
                 // n is the counter from masked text box (in this case "n" go up to the length of masked textbox)
                 if (n > 0)
                 {
-                    // Pair offset n becomes byte index j: n = 0, 2, 4 gives j = 0, 1, 2. j starts
-                    // at 0 for the first pair.
-                    j = Convert.ToByte(n / 2);
+                    // Pair offset n becomes byteIndex: n = 0, 2, 4 gives byteIndex = 0, 1, 2.
+                    // byteIndex starts at 0 for the first pair.
+                    byteIndex = Convert.ToByte(n / 2);
                 }
-                // i2 is the value of Sync Word in position j.
-                sendNUD_Value(220, 0, 0, j, i2);
+                // valueByte is the value of Sync Word in position byteIndex.
+                sendNUD_Value(220, 0, 0, byteIndex, valueByte);
             }
             // Reached only when every byte was sent without an exception, so the warning colour
             // and error mark are cleared here.
@@ -441,49 +441,49 @@ namespace WindowsApplication1
                 // due to pdu frame length and node to send
                 // can be immutor to the length of payload.
                 int k = 2;
-                // String r is used as an auxiliar string,
+                // String digits is used as an auxiliar string,
                 // This string is the payload message with a
                 // complement from two bytes (2). example:
                 // 00 01 02 03 04 05 05 87.
-                string r = Regex.Replace(txthexa.Text, @"\s", "");
+                string digits = Regex.Replace(txthexa.Text, @"\s", "");
 
-                // m is an auxiliar variable to get the length 
+                // digitCount is an auxiliar variable to get the length 
                 // of crc calculation.
-                int m = r.Length;
+                int digitCount = digits.Length;
 
-                // In this byte nArray variable are the bytes
+                // In this byte pdu variable are the bytes
                 // that we need to calculate
-                byte[] nArray = new byte[(m / 2) + 2];
+                byte[] pdu = new byte[(digitCount / 2) + 2];
                 // In the second position of byte is the node
-                nArray[1] = Node;
+                pdu[1] = Node;
                 // In the first position of the byte is the PDU
                 // function with the length of the payload.
-                nArray[0] = (byte)((int)nudpaylength.Value - 1);
+                pdu[0] = (byte)((int)nudpaylength.Value - 1);
 
-                // String r is eaten by two, while counter i
-                // is lower than m.
-                for (int i = 0; i < m; i += 2)
+                // String digits is eaten by two, while counter i
+                // is lower than digitCount.
+                for (int i = 0; i < digitCount; i += 2)
                 {
-                    // r2 holds the first two characters of r
-                    string r2 = r.Remove(2, r.Length - 2);
-                    // n variable is used to convert r2 (in hex16 dataType) in int32 dataType.
-                    int n = Convert.ToInt16(r2, 16);
-                    // Each pass drops the pair just parsed, so r2 is always the next pair.
-                    r = r.Substring(2);
+                    // pair holds the first two characters of digits
+                    string pair = digits.Remove(2, digits.Length - 2);
+                    // value variable is used to convert pair (in hex16 dataType) in int32 dataType.
+                    int value = Convert.ToInt16(pair, 16);
+                    // Each pass drops the pair just parsed, so pair is always the next pair.
+                    digits = digits.Substring(2);
                     // Two hex digits parse to at most 0xFF, so the byte cast keeps the value
                     // intact.
-                    nArray[k] = (byte)n;
+                    pdu[k] = (byte)value;
                     // The variable k is incremented by one,
                     // so the loop is good done.
                     k++;
                 }
                 // crc is the integer crc value founded from the CRC16
-                int crc = crc16(nArray, nArray.Length);
+                int crc = crc16(pdu, pdu.Length);
                 // Update the value of the label with the crc value
                 lblCRC.Text = System.Convert.ToString(crc, 16).ToUpper();
                 // The packet that btnStart sends: the PDU, then
                 // the crc value with its high byte first.
-                txPacket = nArray.Concat(new byte[] { (byte)(crc >> 8), (byte)crc }).ToArray();
+                txPacket = pdu.Concat(new byte[] { (byte)(crc >> 8), (byte)crc }).ToArray();
             }
             catch (Exception)
             {
